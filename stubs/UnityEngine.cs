@@ -1,0 +1,2 @@
+// Stand-in for the Unity engine's UnityEngine namespace, which does not run here.
+namespace UnityEngine { }
